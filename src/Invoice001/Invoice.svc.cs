@@ -72,20 +72,26 @@ namespace Invoice001
                     List<InvoiceLineItem> invitems = new List<InvoiceLineItem>();
                     foreach (DataRow dr1 in ds.Tables[1].Rows)
                     {
+                        if (dr1["InvoiceNo"].ToString() != dr["InvoiceNo"].ToString()) continue;
                         InvoiceLineItem invitem = new InvoiceLineItem();
                         invitem.invoiceLineItemId = int.Parse(dr1["InvoiceLineItemID"].ToString());
                         invitem.invoiceLineItemNumber = decimal.Parse(dr1["InvoiceLineItemNumber"].ToString());
+                        invitem.invoiceLineItemNumberSpecified = true;
                         invitem.purchaseOrderLineItemNumber = decimal.Parse(dr1["PurchaseOrderLineItemNumber"].ToString());
+                        invitem.purchaseOrderLineItemNumberSpecified = true;
                         invitem.lineItemType = (lineItemType)Enum.Parse(typeof(lineItemType), dr1["LineItemType"].ToString());
                         invitem.orderedQuantity = decimal.Parse(dr1["OrderedQuantity"].ToString());
+                        invitem.orderedQuantitySpecified = true;
                         invitem.invoiceQuantity = decimal.Parse(dr1["InvoiceQuantity"].ToString());
                         invitem.backOrderedQuantity = decimal.Parse(dr1["BackOrderedQuantity"].ToString());
+                        invitem.backOrderedQuantitySpecified = true;
                         invitem.quantityUOM = dr1["QuantityUOM"].ToString();
                         invitem.lineItemDescription = dr1["LineItemDescription"].ToString();
                         invitem.unitPrice = decimal.Parse(dr1["UnitPrice"].ToString());
                         invitem.extendedPrice = decimal.Parse(dr1["ExtendedPrice"].ToString());
                         invitem.lineItemTax = (dr1["LineItemTax"].ToString() == "0" ? false : true);
                         invitem.lineItemTaxType = (lineItemTaxType)Enum.Parse(typeof(lineItemTaxType), dr1["LineItemTaxType"].ToString());
+                        invitem.lineItemTaxTypeSpecified = true;
                         invitems.Add(invitem);
                     }
 
@@ -98,6 +104,7 @@ namespace Invoice001
                     invoice.SoldTo = soldto;
                     invoice.terms = dr["Terms"].ToString();
                     invoice.currency = (CurrencyCodeType)Enum.Parse(typeof(CurrencyCodeType), dr["Currency"].ToString());
+                    invoice.currencySpecified = true;
                     invoice.fob = dr["Fob"].ToString();
                     invoice.salesAmount = decimal.Parse(dr["SalesAmount"].ToString());
                     invoice.shippingAndHandlingAmount = decimal.Parse(dr["ShippingAndHandlingAmount"].ToString());

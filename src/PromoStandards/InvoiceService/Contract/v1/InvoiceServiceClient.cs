@@ -7,12 +7,98 @@ namespace PromoStandards.InvoiceService.Contract.v1 {
     using System.ServiceModel.Channels;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/", ConfigurationName="PromoStandards.InvoiceService.Contract.v1.InvoiceService")]
+    public interface InvoiceService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="getInvoices", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        PromoStandards.InvoiceService.Contract.v1.getInvoicesResponse1 getInvoices(PromoStandards.InvoiceService.Contract.v1.getInvoicesRequest1 request);
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/SharedObjects/")]
+    public enum lineItemType {
+        
+        /// <remarks/>
+        Goods,
+        
+        /// <remarks/>
+        Services,
+        
+        /// <remarks/>
+        Setup,
+        
+        /// <remarks/>
+        Freight,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/SharedObjects/")]
+    public enum lineItemTaxType {
+        
+        /// <remarks/>
+        Goods,
+        
+        /// <remarks/>
+        Services,
+        
+        /// <remarks/>
+        Freight,
+        
+        /// <remarks/>
+        Other,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/SharedObjects/")]
+    public enum invoiceType {
+        
+        /// <remarks/>
+        Invoice,
+        
+        /// <remarks/>
+        CreditMemo,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/SharedObjects/")]
+    public enum CurrencyCodeType {
+        
+        /// <remarks/>
+        USD,
+        
+        /// <remarks/>
+        CAD,
+        
+        /// <remarks/>
+        EUR,
+        
+        /// <remarks/>
+        GBP,
+        
+        /// <remarks/>
+        MXN,
+    }
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/")]
     public partial class GetInvoicesRequest {
         
         private string wsVersionField;
@@ -719,6 +805,7 @@ namespace PromoStandards.InvoiceService.Contract.v1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.promostandards.org/WSDL/Invoice/1.0.0/")]
     public partial class GetInvoicesResponse {
         
         private Invoice[] invoiceArrayField;
