@@ -58,8 +58,11 @@ def parse_rpc(data):
         pos += 3 + len(COLLATION)
         length = struct.unpack_from('<H', data, pos)[0]
         pos += 2
-        values.append(None if length == 0xFFFF else data[pos:pos + length].decode('utf-16-le'))
-        pos += 0 if length == 0xFFFF else length
+        if length == 0xFFFF:
+            values.append(None)
+        else:
+            values.append(data[pos:pos + length].decode('utf-16-le'))
+            pos += length
     return procedure, values
 
 
@@ -70,8 +73,11 @@ def result_set(columns, rows):
     for row in rows:
         out += b'\xD1'
         for value in row:
-            text = None if value is None else str(value).encode('utf-16-le')
-            out += b'\xFF\xFF' if text is None else struct.pack('<H', len(text)) + text
+            if value is None:
+                out += b'\xFF\xFF'
+            else:
+                text = str(value).encode('utf-16-le')
+                out += struct.pack('<H', len(text)) + text
     return out + done(0xFF, 0x11, 0xC1, len(rows))
 
 
