@@ -98,7 +98,7 @@ namespace Invoice001
                     Invoice invoice = new Invoice();
                     invoice.invoiceNumber = dr["InvoiceNo"].ToString();
                     invoice.invoiceType = (invoiceType)Enum.Parse(typeof(invoiceType), dr["InvoiceType"].ToString());
-                    invoice.invoiceDate = DateTime.Now;
+                    invoice.invoiceDate = DateTime.Parse(dr["InvoiceDate"].ToString());
                     invoice.purchaseOrderNumber = dr["PurchaseOrderNo"].ToString();
                     invoice.BillTo = billto;
                     invoice.SoldTo = soldto;
@@ -138,8 +138,8 @@ namespace Invoice001
             cmd.CommandType = CommandType.StoredProcedure;
             var objSQLAdapter = new SqlDataAdapter(cmd);
             connectionstring.Open();
-            objSQLAdapter.Fill(ds);
-            connectionstring.Close();
+            try { objSQLAdapter.Fill(ds); }
+            finally { connectionstring.Close(); }
             return ds;
         }
         

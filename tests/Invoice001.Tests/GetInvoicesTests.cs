@@ -49,6 +49,7 @@ namespace Invoice001.Tests
             Assert.Equal(new[] { "INV-1", "INV-2" }, invoices.Select(i => i.invoiceNumber));
             Assert.Equal(new[] { 1, 2 }, invoices[0].InvoiceLineItemsArray.Select(l => l.invoiceLineItemId));
             Assert.Equal(new[] { 3 }, invoices[1].InvoiceLineItemsArray.Select(l => l.invoiceLineItemId));
+            Assert.Equal(new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 2) }, invoices.Select(i => i.invoiceDate));
             Assert.True(invoices[0].currencySpecified);
             Assert.Equal(new[] { "1 Main St", "Suite 2" }, invoices[0].BillTo.AccountInfo.AddressLinesArray);
             Assert.Equal("Boston", invoices[0].SoldTo.AccountInfo.city);
