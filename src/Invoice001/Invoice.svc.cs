@@ -12,7 +12,7 @@ namespace Invoice001
 {
 	 public class InvoiceServiceProgram : PromoStandards.InvoiceService.Contract.v1.InvoiceService
     {
-        private string connection = ConfigurationManager.ConnectionStrings["DefaultConnection"].ConnectionString;
+        private string connectionString = ConfigurationManager.ConnectionStrings["DefaultConnection"].ConnectionString;
 
 
         public getInvoicesResponse1 getInvoices(getInvoicesRequest1 request)
@@ -130,16 +130,16 @@ namespace Invoice001
         private DataSet getInvoiceData(string pono, string invoiceno, string invoicerequestdate)
         {
             var ds = new DataSet();
-            var connectionstring = new SqlConnection(connection);
-            var cmd = new SqlCommand("usp_GetInvoice", connectionstring);
+            var connection = new SqlConnection(connectionString);
+            var cmd = new SqlCommand("usp_GetInvoice", connection);
             cmd.Parameters.AddWithValue("@PONo", pono);
             cmd.Parameters.AddWithValue("@InvoiceNo", invoiceno);
             cmd.Parameters.AddWithValue("@InvoiceDate", invoicerequestdate);
             cmd.CommandType = CommandType.StoredProcedure;
             var objSQLAdapter = new SqlDataAdapter(cmd);
-            connectionstring.Open();
+            connection.Open();
             try { objSQLAdapter.Fill(ds); }
-            finally { connectionstring.Close(); }
+            finally { connection.Close(); }
             return ds;
         }
         
